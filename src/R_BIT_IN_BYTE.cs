@@ -23,7 +23,7 @@ class R_BIT_IN_BYTE
     {
       // Clears bit BIT_NO (modulo 8) of IN by rotating the mask 0xFE left
       return (byte)((uint) IN 
-            & (uint)((uint)__CONST_BYTE_254 << (int) (BIT_NO & (byte) __CONST_BYTE_7) 
-            | (uint) (__CONST_BYTE_254 >> (int) (__CONST_BYTE_8 - (BIT_NO & (byte) __CONST_BYTE_7)))));
+            & ((uint)__CONST_BYTE_254 << (BIT_NO & __CONST_BYTE_7)
+            | (uint)__CONST_BYTE_254 >> (__CONST_BYTE_8 - (BIT_NO & __CONST_BYTE_7))));
     }
 }
